@@ -132,8 +132,9 @@ namespace dorbevo.Stubs {
             return this.Accepts(Value(call, "UserName"), Value(call, "Passwrd"));
         }
 
-        private XElement Payment(string traceCode) {
-            return this.payments.FirstOrDefault(x => Value(x, "TraceCode") == traceCode);
+        // The payment request of that TraceCode, unless it is unknown or cancelled.
+        private XElement RegisteredPayment(string traceCode) {
+            return this.payments.FirstOrDefault(x => Value(x, "TraceCode") == traceCode && Value(x, "State") != "Cancelled");
         }
 
         private object PayRequest(XElement call) {
@@ -158,8 +159,8 @@ namespace dorbevo.Stubs {
             if (!this.AchAccepts(call)) {
                 return Refused;
             }
-            XElement payment = this.Payment(Value(call, "TraceCode"));
-            if (payment == null || Value(payment, "State") == "Cancelled") {
+            XElement payment = this.RegisteredPayment(Value(call, "TraceCode"));
+            if (payment == null) {
                 return "Error: no payment request " + Value(call, "TraceCode") + " to cancel";
             }
             payment.SetElementValue(call.Name.Namespace + "State", "Cancelled");
@@ -170,8 +171,8 @@ namespace dorbevo.Stubs {
             if (!this.AchAccepts(call)) {
                 return Refused;
             }
-            XElement payment = this.Payment(Value(call, "TraceCode"));
-            if (payment == null || Value(payment, "State") == "Cancelled") {
+            XElement payment = this.RegisteredPayment(Value(call, "TraceCode"));
+            if (payment == null) {
                 return "Error: no registered payment request " + Value(call, "TraceCode");
             }
             return Value(payment, "BankTraceCode");
