@@ -23,6 +23,7 @@ namespace dorbevo.Tests {
         public void PayRequestAnswersANewTraceCode() {
             int traceCode;
 
+            Assert.Equal(Uri.UriSchemeHttps, new Uri(new Service().Url).Scheme);
             Assert.True(int.TryParse(this.Pay("1404/10/01", 1000), out traceCode));
         }
 

@@ -16,6 +16,7 @@ namespace dorbevo.Tests {
         public void PlateInquiryAnswersTheVehicleAndItsPolicy() {
             Car car = Proxy().CIIWSVehicleNoPolicyNajaINQ("78", "D", "901", "22", "agent1", "pass1", "1404", "1", "34");
 
+            Assert.Equal(Uri.UriSchemeHttps, new Uri(new Service().Url).Scheme);
             Assert.Null(car.ErrorMessage);
             Assert.NotNull(car.TrackingCode);
             Assert.Equal("78D901-22", car.VehicleNoAll);

@@ -18,7 +18,7 @@ namespace dorbevo.PelakWebService {
         
         /// <remarks/>
         public Service() {
-            this.Url = "http://khodro.dorbevo.example:8094/khodrowebservice.asmx";
+            this.Url = "https://khodro.dorbevo.example:8094/khodrowebservice.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

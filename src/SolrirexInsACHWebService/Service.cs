@@ -19,7 +19,7 @@ namespace dorbevo.SolrirexInsACHWebService {
         
         /// <remarks/>
         public Service() {
-            this.Url = "http://172.16.0.37/achwebservice/service.asmx";
+            this.Url = "https://172.16.0.37/achwebservice/service.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
