@@ -107,7 +107,7 @@ namespace dorbevo.Stubs {
         // A Car: the vehicle's fields and those of its policy of the type asked, begun in SubmitYear.
         private object Inquire(XElement call, Func<XElement, bool> matches) {
             if (!this.Accepts(Value(call, "Username"), Value(call, "Password"))) {
-                return CarField("ErrorMessage", "Error: unknown username or password");
+                return CarField("ErrorMessage", Refused);
             }
             List<XElement> car = new List<XElement> { CarField("TrackingCode", (++this.trackingCode).ToString()) };
             XElement vehicle = this.registry.Elements("Vehicle").FirstOrDefault(matches);
